@@ -35,6 +35,66 @@ namespace EvtaDor.BizPeri.Client.WinUI
 		#region 设计器生成的代码
 
 		private TabPage tpProduct;
+		private Infoking.Common.Windows.Control.IKPanel ikPanel1;
+		private Infoking.Common.Windows.Control.IKPanel ikPanel2;
+		private Infoking.Common.Windows.Control.IKTabControl tbDetail;
+		private Infoking.BizPeri.Windows.Control.IKComboBoxExText cbPayer;
+		private Infoking.BizPeri.Windows.Control.IKNumericTextBox txtRate;
+		private Infoking.BizPeri.Windows.Control.IKDataGridEx dgReceiveMoney;
+		private Infoking.BizPeri.Windows.Control.IKDataGridTableStyle ikDataGridTableStyle1;
+		private Infoking.BizPeri.Windows.Control.IKDataGridTextBoxColumn ikDataGridTextBoxColumn19;
+		private Infoking.BizPeri.Windows.Control.IKDataGridComboBoxColumn ikDataGridComboBoxColumn1;
+		private Infoking.BizPeri.Windows.Control.IKDataGridTextBoxColumn ikDataGridTextBoxColumn1;
+		private Infoking.BizPeri.Windows.Control.IKDataGridTextBoxColumn ikDataGridTextBoxColumn2;
+		private Infoking.Common.Windows.Control.IKTextBox txtComment;
+		private Infoking.Common.Windows.Control.IKLabel lbComment;
+		private Infoking.Common.Windows.Control.IKTextBox txtMaker;
+		private Infoking.Common.Windows.Control.IKLabel ikLabel8;
+		private Infoking.BizPeri.Windows.Control.IKComboBoxEx cbBillCurrency;
+		private Infoking.Common.Windows.Control.IKLabel ikLabel2;
+		private Infoking.Common.Windows.Control.IKLabel ikLabel12;
+		private Infoking.Common.Windows.Control.IKLabel ikLabel4;
+		private Infoking.BizPeri.Windows.Control.IKDateTimeText dtLastModDate;
+		private Infoking.Common.Windows.Control.IKLabel ikLabel10;
+		private Infoking.Common.Windows.Control.IKTextBox txtLastModUser;
+		private Infoking.BizPeri.Windows.Control.IKDateTimeText dtAssessDate;
+		private Infoking.Common.Windows.Control.IKLabel ikLabel9;
+		private Infoking.Common.Windows.Control.IKTextBox txtAssessor;
+		private Infoking.BizPeri.Windows.Control.IKComboBoxEx cbGetCurrency;
+		private Infoking.Common.Windows.Control.IKLabel ikLabel6;
+		private Infoking.BizPeri.Windows.Control.IKDataGridEx dgBill;
+		private Infoking.BizPeri.Windows.Control.IKDataGridTableStyle ikDataGridTableStyle2;
+		private Infoking.BizPeri.Windows.Control.IKDataGridTextBoxColumn ikDataGridTextBoxColumn3;
+		private Infoking.BizPeri.Windows.Control.IKDataGridTextBoxColumn ikDataGridTextBoxColumn20;
+		private Infoking.BizPeri.Windows.Control.IKDataGridTextBoxColumn ikDataGridTextBoxColumn21;
+		private Infoking.BizPeri.Windows.Control.IKDataGridTextBoxColumn ikDataGridTextBoxColumn6;
+		private Infoking.BizPeri.Windows.Control.IKDataGridTextBoxColumn ikDataGridTextBoxColumn7;
+		private Infoking.BizPeri.Windows.Control.IKDataGridTextBoxColumn ikDataGridTextBoxColumn8;
+		private Infoking.BizPeri.Windows.Control.IKDataGridTextBoxColumn ikDataGridTextBoxColumn11;
+		private Infoking.BizPeri.Windows.Control.IKDataGridTextBoxColumn ikDataGridTextBoxColumn14;
+		private Infoking.BizPeri.Windows.Control.IKDataGridTextBoxColumn ikDataGridTextBoxColumn16;
+		private Infoking.Common.Windows.Control.IKPanel ikPanel5;
+		private Infoking.Common.Windows.Control.IKButton btnVerify;
+		private Infoking.Common.Windows.Control.IKButton btnSearchByInvoice;
+		private Infoking.Common.Windows.Control.IKLabel ikLabel5;
+		private Infoking.Common.Windows.Control.IKDateTimePicker dtEnd;
+		private Infoking.Common.Windows.Control.IKDateTimePicker dtStart;
+		private Infoking.Common.Windows.Control.IKLabel ikLabel7;
+		private Infoking.Common.Windows.Control.IKButton btnAutoStrike;
+		private Infoking.Common.Windows.Control.IKPanel ikPanel4;
+		private Infoking.BizPeri.Windows.Control.IKNumericTextBox txtSumPay;
+		private Infoking.Common.Windows.Control.IKLabel ikLabel3;
+		private Infoking.Common.Windows.Control.IKPanel ikPanel3;
+		private Infoking.Common.Windows.Control.IKCheckBox cbPrev;
+		private Infoking.Common.Windows.Control.IKTextBox txtSupplierName;
+		private Infoking.Common.Windows.Control.IKLabel ikLabel1;
+		private Infoking.BizPeri.Windows.Control.IKTextButton tbSupplierNo;
+		private Infoking.Common.Windows.Control.IKLabel lbShortName;
+		private Infoking.Common.Windows.Control.IKLabel lbNo;
+		private Infoking.Common.Windows.Control.IKDateTimePicker dtDate;
+		private Infoking.BizPeri.Windows.Control.IKTextButton tbNo;
+		private Infoking.BizPeri.Windows.Control.IKFormToolBar toolBar;
+		private Infoking.BizPeri.Windows.Control.IKGradualLabel ikGradualLabel1;
 
 		/// <summary>
 		/// 设计器支持所需的方法 - 不要使用代码编辑器修改
