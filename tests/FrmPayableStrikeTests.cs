@@ -25,5 +25,35 @@ namespace EvtaDor.BizPeri.Client.WinUI.Tests
 				Assert.Equal("应付帐款冲帐", form.Controls.Find("ikGradualLabel1", true)[0].Text);
 			}
 		}
+
+		[Fact]
+		public void ToolBarShowsTheFormsButtonsAndFlagsTurnThemOff()
+		{
+			using (FrmPayableStrike form = new FrmPayableStrike())
+			{
+				IKFormToolBar toolBar = (IKFormToolBar)form.Controls.Find("toolBar", true)[0];
+				string shown = "";
+				int separators = 0;
+				foreach (ToolBarButton button in toolBar.Buttons)
+				{
+					if (button.Visible && button.Style == ToolBarButtonStyle.Separator)
+					{
+						separators++;
+					}
+					else if (button.Visible)
+					{
+						Assert.True(button.Enabled);
+						shown += button.Text + " ";
+					}
+				}
+				Assert.Equal("新增 修改 删除 清空 保存 审批 反审批 打印 首张 上张 下张 末张 ", shown);
+				Assert.Equal(2, separators);
+
+				toolBar.EnableNew = false;
+				toolBar.VisibleSepOne = false;
+				Assert.False(toolBar.Buttons[0].Enabled);
+				Assert.False(toolBar.Buttons[5].Visible);
+			}
+		}
 	}
 }
