@@ -16,7 +16,7 @@ namespace Infoking.BizPeri.Windows.Control
 			this.button = new Button();
 			this.textBox.Dock = DockStyle.Fill;
 			this.button.Dock = DockStyle.Right;
-			this.button.Width = 20;
+			this.button.Width = 24;
 			this.button.Text = "...";
 			this.button.TabStop = false;
 			this.Controls.Add(this.textBox);
