@@ -98,6 +98,7 @@ namespace EvtaDor.BizPeri.Client.WinUI.Tests
 			payTypes.Rows.Add(new object[] { "02", "支票" });
 			DataTable pays = Table("Pay", "PayType", "PayTypeName");
 			pays.Rows.Add(new object[] { "01", "现金" });
+			pays.Rows.Add(new object[] { "09", "其他" });
 			IKDataGridComboBoxColumn column = new IKDataGridComboBoxColumn();
 			column.MappingName = "PayType";
 			column.DataSource = payTypes;
@@ -128,8 +129,12 @@ namespace EvtaDor.BizPeri.Client.WinUI.Tests
 				combo.SelectedIndex = 1;
 				Assert.Equal("02", column.SelectedNo);
 				grid.CurrentCell = new DataGridCell(0, 1);
-				Assert.Equal("02|支票 ", Rows(pays));
 				Assert.Equal("支票", Protected.Call(column, "GetColumnValueAtRow", manager, 0));
+
+				// 未改选择就离开，不在列表中的值原样保留
+				grid.CurrentCell = new DataGridCell(1, 0);
+				grid.CurrentCell = new DataGridCell(1, 1);
+				Assert.Equal("02|支票 09|其他 ", Rows(pays));
 			}
 		}
 	}

@@ -20,13 +20,22 @@ namespace Infoking.BizPeri.Windows.Control
 		private string selectedName = "";
 		private object selectedNo;
 		private object selectedValue1;
+		/// <summary>
+		/// 正在把单元格的值放进下拉框
+		/// </summary>
+		private bool loading;
+		/// <summary>
+		/// 此次编辑改过选择
+		/// </summary>
+		private bool edited;
 
 		public IKDataGridComboBoxColumn()
 		{
 			this.comboBox = new IKComboBoxEx();
 			this.comboBox.Visible = false;
 			this.comboBox.AllowNotExist = true;
-			this.comboBox.SelectedIndexChanged += new EventHandler(this.comboBox_SelectedIndexChanged);
+			this.comboBox.SelectedIndexChanged += new EventHandler(this.comboBox_Changed);
+			this.comboBox.TextChanged += new EventHandler(this.comboBox_Changed);
 		}
 
 		/// <summary>
@@ -153,21 +162,28 @@ namespace Infoking.BizPeri.Windows.Control
 			{
 				grid.Controls.Add(this.comboBox);
 			}
+			this.loading = true;
 			this.comboBox.DropDownStyle = this.dropDownList ? ComboBoxStyle.DropDownList : ComboBoxStyle.DropDown;
 			this.comboBox.DataSource = this.dataSource;
 			this.comboBox.DisplayMember = this.mapMember;
 			this.comboBox.ValueMember = this.mapValue;
-			this.comboBox.SelectedIndexChanged -= new EventHandler(this.comboBox_SelectedIndexChanged);
+			this.comboBox.SelectedIndex = -1;
 			this.comboBox.SelectedValue = base.GetColumnValueAtRow(source, rowNum);
-			this.comboBox.SelectedIndexChanged += new EventHandler(this.comboBox_SelectedIndexChanged);
+			this.loading = false;
+			this.edited = false;
 			this.comboBox.Bounds = bounds;
 			this.comboBox.Visible = true;
 			this.comboBox.BringToFront();
 			this.comboBox.Focus();
 		}
 
-		private void comboBox_SelectedIndexChanged(object sender, EventArgs e)
+		private void comboBox_Changed(object sender, EventArgs e)
 		{
+			if (this.loading)
+			{
+				return;
+			}
+			this.edited = true;
 			this.selectedNo = this.comboBox.SelectedValue;
 			this.selectedName = this.comboBox.Text;
 			this.selectedValue1 = this.comboBox.SelectedItem;
@@ -181,6 +197,10 @@ namespace Infoking.BizPeri.Windows.Control
 				return true;
 			}
 			this.comboBox.Visible = false;
+			if (!this.edited)
+			{
+				return true;
+			}
 			object value = this.comboBox.SelectedIndex < 0 ? (object)this.comboBox.Text : this.comboBox.SelectedValue;
 			this.SetColumnValueAtRow(dataSource, rowNum, value);
 			PropertyDescriptor field = dataSource.GetItemProperties().Find(this.fieldForGridSource, true);
