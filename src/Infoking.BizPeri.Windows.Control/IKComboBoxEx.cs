@@ -120,10 +120,13 @@ namespace Infoking.BizPeri.Windows.Control
 				object source = this.DataSource;
 				string display = this.DisplayMember;
 				string value = this.ValueMember;
+				string text = this.Text;
 				this.DataSource = null;
 				this.DataSource = source;
 				this.DisplayMember = display;
 				this.ValueMember = value;
+				this.SelectedIndex = this.FindStringExact(text);
+				this.Text = text;
 			}
 			base.OnDropDown(e);
 		}
