@@ -52,6 +52,10 @@ namespace EvtaDor.BizPeri.Client.WinUI.Tests
 			Assert.True(Refused(box, '-'));
 			box.SelectAll();
 			Assert.False(Refused(box, '.'));
+			box.Text = "-5";
+			box.SelectionStart = 0;
+			Assert.True(Refused(box, '1'));
+			Assert.True(Refused(box, '.'));
 		}
 
 		[Fact]

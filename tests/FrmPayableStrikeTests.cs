@@ -1,6 +1,8 @@
+using System.Drawing;
 using System.Windows.Forms;
 using EvtaDor.BizPeri.Client.WinUI;
 using Infoking.BizPeri.Windows.Control;
+using Infoking.Common.Windows.Control;
 using Xunit;
 
 [assembly: CollectionBehavior(DisableTestParallelization = true)]
@@ -24,6 +26,35 @@ namespace EvtaDor.BizPeri.Client.WinUI.Tests
 				Assert.Equal("冲帐单据", tabs.TabPages[1].Text);
 				Assert.Equal("应付帐款冲帐", form.Controls.Find("ikGradualLabel1", true)[0].Text);
 			}
+		}
+
+		private static int Ink(Button button)
+		{
+			button.Text = "按发票载入单据";
+			button.Size = new Size(150, 60);
+			using (Bitmap bitmap = new Bitmap(150, 60))
+			{
+				button.DrawToBitmap(bitmap, new Rectangle(0, 0, 150, 60));
+				int dark = 0;
+				for (int x = 8; x < 142; x++)
+				{
+					for (int y = 8; y < 52; y++)
+					{
+						if (bitmap.GetPixel(x, y).GetBrightness() < 0.5f)
+						{
+							dark++;
+						}
+					}
+				}
+				return dark;
+			}
+		}
+
+		[Fact]
+		public void ButtonCaptionIsDrawnOnce()
+		{
+			int plain = Ink(new Button());
+			Assert.InRange(Ink(new IKButton()), plain - 20, plain + 20);
 		}
 
 		[Fact]

@@ -54,8 +54,8 @@ namespace Infoking.BizPeri.Windows.Control
 		{
 			char c = e.KeyChar;
 			string rest = this.Text.Remove(this.SelectionStart, this.SelectionLength);
-			bool accepted = Char.IsControl(c) || (c >= '0' && c <= '9')
-				|| (c == '.' && rest.IndexOf('.') < 0)
+			bool accepted = Char.IsControl(c)
+				|| (((c >= '0' && c <= '9') || (c == '.' && rest.IndexOf('.') < 0)) && (this.SelectionStart > 0 || !rest.StartsWith("-")))
 				|| (c == '-' && this.SelectionStart == 0 && rest.IndexOf('-') < 0);
 			e.Handled = !accepted;
 			base.OnKeyPress(e);
