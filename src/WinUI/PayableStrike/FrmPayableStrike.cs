@@ -89,7 +89,7 @@ namespace EvtaDor.BizPeri.Client.WinUI
 		private Infoking.Common.Windows.Control.IKTextBox txtSupplierName;
 		private Infoking.Common.Windows.Control.IKLabel ikLabel1;
 		private Infoking.BizPeri.Windows.Control.IKTextButton tbSupplierNo;
-		private Infoking.Common.Windows.Control.IKLabel lbShortName;
+		private Infoking.Common.Windows.Control.IKLabel lbDate;
 		private Infoking.Common.Windows.Control.IKLabel lbNo;
 		private Infoking.Common.Windows.Control.IKDateTimePicker dtDate;
 		private Infoking.BizPeri.Windows.Control.IKTextButton tbNo;
@@ -159,7 +159,7 @@ namespace EvtaDor.BizPeri.Client.WinUI
 			this.txtSupplierName = new Infoking.Common.Windows.Control.IKTextBox();
 			this.ikLabel1 = new Infoking.Common.Windows.Control.IKLabel();
 			this.tbSupplierNo = new Infoking.BizPeri.Windows.Control.IKTextButton();
-			this.lbShortName = new Infoking.Common.Windows.Control.IKLabel();
+			this.lbDate = new Infoking.Common.Windows.Control.IKLabel();
 			this.lbNo = new Infoking.Common.Windows.Control.IKLabel();
 			this.dtDate = new Infoking.Common.Windows.Control.IKDateTimePicker();
 			this.tbNo = new Infoking.BizPeri.Windows.Control.IKTextButton();
@@ -746,7 +746,7 @@ namespace EvtaDor.BizPeri.Client.WinUI
 			this.ikPanel3.Controls.Add(this.txtSupplierName);
 			this.ikPanel3.Controls.Add(this.ikLabel1);
 			this.ikPanel3.Controls.Add(this.tbSupplierNo);
-			this.ikPanel3.Controls.Add(this.lbShortName);
+			this.ikPanel3.Controls.Add(this.lbDate);
 			this.ikPanel3.Controls.Add(this.lbNo);
 			this.ikPanel3.Controls.Add(this.dtDate);
 			this.ikPanel3.Controls.Add(this.tbNo);
@@ -794,15 +794,15 @@ namespace EvtaDor.BizPeri.Client.WinUI
 			this.tbSupplierNo.Size = new System.Drawing.Size(152, 23);
 			this.tbSupplierNo.TabIndex = 5;
 			// 
-			// lbShortName
+			// lbDate
 			// 
-			this.lbShortName.FlatStyle = System.Windows.Forms.FlatStyle.System;
-			this.lbShortName.Location = new System.Drawing.Point(24, 12);
-			this.lbShortName.Name = "lbShortName";
-			this.lbShortName.Size = new System.Drawing.Size(80, 16);
-			this.lbShortName.TabIndex = 0;
-			this.lbShortName.Text = "冲帐日期：";
-			this.lbShortName.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+			this.lbDate.FlatStyle = System.Windows.Forms.FlatStyle.System;
+			this.lbDate.Location = new System.Drawing.Point(24, 12);
+			this.lbDate.Name = "lbDate";
+			this.lbDate.Size = new System.Drawing.Size(80, 16);
+			this.lbDate.TabIndex = 0;
+			this.lbDate.Text = "冲帐日期：";
+			this.lbDate.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
 			// 
 			// lbNo
 			// 
