@@ -34,7 +34,7 @@ namespace EvtaDor.BizPeri.Client.WinUI
 		}
 		#region 设计器生成的代码
 
-		private TabPage tpProduct;
+		private TabPage tpBill;
 		private Infoking.Common.Windows.Control.IKPanel ikPanel1;
 		private Infoking.Common.Windows.Control.IKPanel ikPanel2;
 		private Infoking.Common.Windows.Control.IKTabControl tbDetail;
@@ -131,7 +131,7 @@ namespace EvtaDor.BizPeri.Client.WinUI
 			this.txtAssessor = new Infoking.Common.Windows.Control.IKTextBox();
 			this.cbGetCurrency = new Infoking.BizPeri.Windows.Control.IKComboBoxEx();
 			this.ikLabel6 = new Infoking.Common.Windows.Control.IKLabel();
-			this.tpProduct = new System.Windows.Forms.TabPage();
+			this.tpBill = new System.Windows.Forms.TabPage();
 			this.dgBill = new Infoking.BizPeri.Windows.Control.IKDataGridEx();
 			this.ikDataGridTableStyle2 = new Infoking.BizPeri.Windows.Control.IKDataGridTableStyle();
 			this.ikDataGridTextBoxColumn3 = new Infoking.BizPeri.Windows.Control.IKDataGridTextBoxColumn();
@@ -170,7 +170,7 @@ namespace EvtaDor.BizPeri.Client.WinUI
 			this.tbDetail.SuspendLayout();
 			this.tpBasicInfo.SuspendLayout();
 			((System.ComponentModel.ISupportInitialize)(this.dgReceiveMoney)).BeginInit();
-			this.tpProduct.SuspendLayout();
+			this.tpBill.SuspendLayout();
 			((System.ComponentModel.ISupportInitialize)(this.dgBill)).BeginInit();
 			this.ikPanel5.SuspendLayout();
 			this.ikPanel4.SuspendLayout();
@@ -205,7 +205,7 @@ namespace EvtaDor.BizPeri.Client.WinUI
 			// tbDetail
 			// 
 			this.tbDetail.Controls.Add(this.tpBasicInfo);
-			this.tbDetail.Controls.Add(this.tpProduct);
+			this.tbDetail.Controls.Add(this.tpBill);
 			this.tbDetail.Dock = System.Windows.Forms.DockStyle.Fill;
 			this.tbDetail.Location = new System.Drawing.Point(0, 72);
 			this.tbDetail.Name = "tbDetail";
@@ -502,18 +502,18 @@ namespace EvtaDor.BizPeri.Client.WinUI
 			this.ikLabel6.Text = "币　别：";
 			this.ikLabel6.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
 			// 
-			// tpProduct
+			// tpBill
 			// 
-			this.tpProduct.BackColor = System.Drawing.Color.Lavender;
-			this.tpProduct.Controls.Add(this.dgBill);
-			this.tpProduct.Controls.Add(this.ikPanel5);
-			this.tpProduct.Controls.Add(this.ikPanel4);
-			this.tpProduct.Location = new System.Drawing.Point(4, 22);
-			this.tpProduct.Name = "tpProduct";
-			this.tpProduct.Size = new System.Drawing.Size(656, 264);
-			this.tpProduct.TabIndex = 1;
-			this.tpProduct.Text = "冲帐单据";
-			this.tpProduct.Visible = false;
+			this.tpBill.BackColor = System.Drawing.Color.Lavender;
+			this.tpBill.Controls.Add(this.dgBill);
+			this.tpBill.Controls.Add(this.ikPanel5);
+			this.tpBill.Controls.Add(this.ikPanel4);
+			this.tpBill.Location = new System.Drawing.Point(4, 22);
+			this.tpBill.Name = "tpBill";
+			this.tpBill.Size = new System.Drawing.Size(656, 264);
+			this.tpBill.TabIndex = 1;
+			this.tpBill.Text = "冲帐单据";
+			this.tpBill.Visible = false;
 			// 
 			// dgBill
 			// 
@@ -924,7 +924,7 @@ namespace EvtaDor.BizPeri.Client.WinUI
 			this.tpBasicInfo.ResumeLayout(false);
 			this.tpBasicInfo.PerformLayout();
 			((System.ComponentModel.ISupportInitialize)(this.dgReceiveMoney)).EndInit();
-			this.tpProduct.ResumeLayout(false);
+			this.tpBill.ResumeLayout(false);
 			((System.ComponentModel.ISupportInitialize)(this.dgBill)).EndInit();
 			this.ikPanel5.ResumeLayout(false);
 			this.ikPanel4.ResumeLayout(false);
