@@ -40,7 +40,7 @@ namespace EvtaDor.BizPeri.Client.WinUI
 		private Infoking.Common.Windows.Control.IKTabControl tbDetail;
 		private Infoking.BizPeri.Windows.Control.IKComboBoxExText cbPayer;
 		private Infoking.BizPeri.Windows.Control.IKNumericTextBox txtRate;
-		private Infoking.BizPeri.Windows.Control.IKDataGridEx dgReceiveMoney;
+		private Infoking.BizPeri.Windows.Control.IKDataGridEx dgPayMoney;
 		private Infoking.BizPeri.Windows.Control.IKDataGridTableStyle ikDataGridTableStyle1;
 		private Infoking.BizPeri.Windows.Control.IKDataGridTextBoxColumn ikDataGridTextBoxColumn19;
 		private Infoking.BizPeri.Windows.Control.IKDataGridComboBoxColumn ikDataGridComboBoxColumn1;
@@ -109,7 +109,7 @@ namespace EvtaDor.BizPeri.Client.WinUI
 			this.tpBasicInfo = new System.Windows.Forms.TabPage();
 			this.cbPayer = new Infoking.BizPeri.Windows.Control.IKComboBoxExText();
 			this.txtRate = new Infoking.BizPeri.Windows.Control.IKNumericTextBox();
-			this.dgReceiveMoney = new Infoking.BizPeri.Windows.Control.IKDataGridEx();
+			this.dgPayMoney = new Infoking.BizPeri.Windows.Control.IKDataGridEx();
 			this.ikDataGridTableStyle1 = new Infoking.BizPeri.Windows.Control.IKDataGridTableStyle();
 			this.ikDataGridTextBoxColumn19 = new Infoking.BizPeri.Windows.Control.IKDataGridTextBoxColumn();
 			this.ikDataGridComboBoxColumn1 = new Infoking.BizPeri.Windows.Control.IKDataGridComboBoxColumn();
@@ -169,7 +169,7 @@ namespace EvtaDor.BizPeri.Client.WinUI
 			this.ikPanel2.SuspendLayout();
 			this.tbDetail.SuspendLayout();
 			this.tpBasicInfo.SuspendLayout();
-			((System.ComponentModel.ISupportInitialize)(this.dgReceiveMoney)).BeginInit();
+			((System.ComponentModel.ISupportInitialize)(this.dgPayMoney)).BeginInit();
 			this.tpBill.SuspendLayout();
 			((System.ComponentModel.ISupportInitialize)(this.dgBill)).BeginInit();
 			this.ikPanel5.SuspendLayout();
@@ -218,7 +218,7 @@ namespace EvtaDor.BizPeri.Client.WinUI
 			this.tpBasicInfo.BackColor = System.Drawing.Color.Lavender;
 			this.tpBasicInfo.Controls.Add(this.cbPayer);
 			this.tpBasicInfo.Controls.Add(this.txtRate);
-			this.tpBasicInfo.Controls.Add(this.dgReceiveMoney);
+			this.tpBasicInfo.Controls.Add(this.dgPayMoney);
 			this.tpBasicInfo.Controls.Add(this.txtComment);
 			this.tpBasicInfo.Controls.Add(this.lbComment);
 			this.tpBasicInfo.Controls.Add(this.txtMaker);
@@ -266,35 +266,35 @@ namespace EvtaDor.BizPeri.Client.WinUI
 			this.txtRate.Text = "0.00";
 			this.txtRate.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
 			// 
-			// dgReceiveMoney
+			// dgPayMoney
 			// 
-			this.dgReceiveMoney.AllowSorting = false;
-			this.dgReceiveMoney.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom) 
+			this.dgPayMoney.AllowSorting = false;
+			this.dgPayMoney.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom) 
 				| System.Windows.Forms.AnchorStyles.Left) 
 				| System.Windows.Forms.AnchorStyles.Right));
-			this.dgReceiveMoney.BackgroundColor = System.Drawing.SystemColors.Window;
-			this.dgReceiveMoney.CaptionBackColor = System.Drawing.Color.FromArgb(((System.Byte)(142)), ((System.Byte)(187)), ((System.Byte)(242)));
-			this.dgReceiveMoney.CaptionFont = new System.Drawing.Font("SimSun", 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((System.Byte)(134)));
-			this.dgReceiveMoney.CaptionForeColor = System.Drawing.Color.White;
-			this.dgReceiveMoney.CaptionText = "付款方式及付款金额";
-			this.dgReceiveMoney.DataMember = "";
-			this.dgReceiveMoney.HeaderFont = new System.Drawing.Font("SimSun", 11.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(134)));
-			this.dgReceiveMoney.HeaderForeColor = System.Drawing.SystemColors.ControlText;
-			this.dgReceiveMoney.Location = new System.Drawing.Point(4, 168);
-			this.dgReceiveMoney.Name = "dgReceiveMoney";
-			this.dgReceiveMoney.NoMember = null;
-			this.dgReceiveMoney.RowBeginIndex = 1;
-			this.dgReceiveMoney.RowHeaderCheck = true;
-			this.dgReceiveMoney.ShowRowIndex = false;
-			this.dgReceiveMoney.Size = new System.Drawing.Size(648, 84);
-			this.dgReceiveMoney.TabIndex = 18;
-			this.dgReceiveMoney.TableStyles.AddRange(new System.Windows.Forms.DataGridTableStyle[] {
+			this.dgPayMoney.BackgroundColor = System.Drawing.SystemColors.Window;
+			this.dgPayMoney.CaptionBackColor = System.Drawing.Color.FromArgb(((System.Byte)(142)), ((System.Byte)(187)), ((System.Byte)(242)));
+			this.dgPayMoney.CaptionFont = new System.Drawing.Font("SimSun", 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((System.Byte)(134)));
+			this.dgPayMoney.CaptionForeColor = System.Drawing.Color.White;
+			this.dgPayMoney.CaptionText = "付款方式及付款金额";
+			this.dgPayMoney.DataMember = "";
+			this.dgPayMoney.HeaderFont = new System.Drawing.Font("SimSun", 11.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(134)));
+			this.dgPayMoney.HeaderForeColor = System.Drawing.SystemColors.ControlText;
+			this.dgPayMoney.Location = new System.Drawing.Point(4, 168);
+			this.dgPayMoney.Name = "dgPayMoney";
+			this.dgPayMoney.NoMember = null;
+			this.dgPayMoney.RowBeginIndex = 1;
+			this.dgPayMoney.RowHeaderCheck = true;
+			this.dgPayMoney.ShowRowIndex = false;
+			this.dgPayMoney.Size = new System.Drawing.Size(648, 84);
+			this.dgPayMoney.TabIndex = 18;
+			this.dgPayMoney.TableStyles.AddRange(new System.Windows.Forms.DataGridTableStyle[] {
 																										this.ikDataGridTableStyle1});
 			// 
 			// ikDataGridTableStyle1
 			// 
 			this.ikDataGridTableStyle1.AllowSorting = false;
-			this.ikDataGridTableStyle1.DataGrid = this.dgReceiveMoney;
+			this.ikDataGridTableStyle1.DataGrid = this.dgPayMoney;
 			this.ikDataGridTableStyle1.GridColumnStyles.AddRange(new System.Windows.Forms.DataGridColumnStyle[] {
 																													this.ikDataGridTextBoxColumn19,
 																													this.ikDataGridComboBoxColumn1,
@@ -923,7 +923,7 @@ namespace EvtaDor.BizPeri.Client.WinUI
 			this.tbDetail.ResumeLayout(false);
 			this.tpBasicInfo.ResumeLayout(false);
 			this.tpBasicInfo.PerformLayout();
-			((System.ComponentModel.ISupportInitialize)(this.dgReceiveMoney)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.dgPayMoney)).EndInit();
 			this.tpBill.ResumeLayout(false);
 			((System.ComponentModel.ISupportInitialize)(this.dgBill)).EndInit();
 			this.ikPanel5.ResumeLayout(false);
