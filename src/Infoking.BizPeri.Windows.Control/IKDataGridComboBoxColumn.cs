@@ -201,7 +201,7 @@ namespace Infoking.BizPeri.Windows.Control
 			{
 				return true;
 			}
-			object value = this.comboBox.SelectedIndex < 0 ? (object)this.comboBox.Text : this.comboBox.SelectedValue;
+			object value = this.comboBox.SelectedIndex < 0 ? this.comboBox.Text : this.comboBox.SelectedValue;
 			this.SetColumnValueAtRow(dataSource, rowNum, value);
 			PropertyDescriptor field = dataSource.GetItemProperties().Find(this.fieldForGridSource, true);
 			if (field != null)
